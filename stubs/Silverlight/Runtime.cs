@@ -82,7 +82,7 @@ namespace System.Windows
                 else if (ev != null) ev.AddEventHandler(element, Delegate.CreateDelegate(ev.EventHandlerType, component, a.Value));
                 else element.GetType().GetProperty(a.Name.LocalName).SetValue(element, a.Value);
             }
-            foreach (XElement child in xaml.Elements().Where(c => !c.Name.LocalName.Contains(".")))
+            foreach (XElement child in xaml.Elements())
             {
                 var created = (UIElement)Activator.CreateInstance(typeof(Panel).Assembly.GetType(typeof(Panel).Namespace + "." + child.Name.LocalName));
                 Build(child, created, component);
