@@ -22,7 +22,7 @@ public class ServiceFixture
     }
 }
 
-public class JobsTests : IClassFixture<ServiceFixture>
+public class SilverlightApplication4Tests : IClassFixture<ServiceFixture>
 {
     // One call of the proxy made as the app makes it (new WSdaoJpaClient()), waiting on its Completed event.
     static T Call<T>(Action<WSdaoJpaClient, EventHandler<T>> call, WSdaoJpaClient dao = null) where T : AsyncCompletedEventArgs
